@@ -1183,6 +1183,7 @@ namespace ModifyFileExt
             // listViewFiles
             // 
             this.listViewFiles.AllowDrop = true;
+            this.listViewFiles.ContextMenuStrip = this.contextMenuStrip1;
             this.listViewFiles.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader1,
             this.columnHeader2,
