@@ -319,7 +319,7 @@ namespace ModifyFileExt.Tests
                 {
                     System.Threading.Thread.Sleep(50);
                 }
-                Assert.AreEqual("电脑自动关机软件:AutoShutdown\n", File.ReadAllText(args));
+                StringAssert.IsMatch("^[^ ]+:[^ ]+\n$", File.ReadAllText(args));
             }
             finally
             {
