@@ -110,11 +110,11 @@ namespace ModifyFileExt.Tests
             Get<Button>(f, "btnPreview").PerformClick();
         }
 
-        static string License()
+        static string Stored(string name)
         {
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(Key))
             {
-                return (string)key.GetValue("license");
+                return (string)key.GetValue(name);
             }
         }
 
@@ -130,10 +130,10 @@ namespace ModifyFileExt.Tests
         {
             Registry.LocalMachine.DeleteSubKeyTree(Key, false);
             Start();
-            Assert.AreEqual("", License());
-            Assert.AreEqual("1", Registry.LocalMachine.OpenSubKey(Key).GetValue("usetime"));
+            Assert.AreEqual("", Stored("license"));
+            Assert.AreEqual("1", Stored("usetime"));
             Start();
-            Assert.AreEqual("2", Registry.LocalMachine.OpenSubKey(Key).GetValue("usetime"));
+            Assert.AreEqual("2", Stored("usetime"));
         }
 
         [Test]
@@ -291,10 +291,10 @@ namespace ModifyFileExt.Tests
             Register register = f.OwnedForms.OfType<Register>().Single();
             List<string> captions = CloseMessages(() => Get<Button>(register, "btnOK").PerformClick());
             CollectionAssert.AreEqual(new[] { "提示" }, captions);
-            Assert.AreEqual("", License());
+            Assert.AreEqual("", Stored("license"));
             Get<TextBox>(register, "textBoxCode").Text = "ABC";
             Get<Button>(register, "btnOK").PerformClick();
-            Assert.AreEqual("ABC", License());
+            Assert.AreEqual("ABC", Stored("license"));
             Assert.IsTrue(register.IsDisposed);
             Form1 next = Start();
             Drop(next, Enumerable.Range(1, 5).Select(i => NewFile(i + ".txt")).ToArray());
