@@ -195,7 +195,7 @@ namespace ModifyFileExt
             string sSource = "";
             // The user's text is wrapped in a group and used as a regular expression, not as
             // literal text, so '.', '*', '(' and the like act as pattern syntax. A pattern that
-            // fails to parse throws here and the empty catch leaves every row as it was.
+            // fails to parse throws here; the catch says so and leaves every row as it was.
             string sTmp2 = "(" + sTmp + ")";
             string sTarget = sRep1;
             try
@@ -227,6 +227,7 @@ namespace ModifyFileExt
             }
             catch (System.Exception)
             {
+                MessageBox.Show("待删除的字符串不是有效的正则表达式！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         #endregion 删除指定文字，预览
@@ -267,7 +268,7 @@ namespace ModifyFileExt
             Regex r=null;		//default匹配大小写
             string sSource = "";
             // As in ShanChu, the search text is a regular expression in one group. A pattern that
-            // fails to parse throws, and the empty catch leaves the rows untouched.
+            // fails to parse throws; the catch says so and leaves the rows untouched.
             string sTmp2 = "(" + sTmp + ")";
             string sTarget = sRep2;
             try
@@ -298,6 +299,7 @@ namespace ModifyFileExt
             }
             catch (System.Exception)
             {
+                MessageBox.Show("待替换的字符串不是有效的正则表达式！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         #endregion 替换文件名的指定文字
@@ -691,10 +693,13 @@ namespace ModifyFileExt
                     if ("" == sSourceExt || sExt == sSourceExt)
                     {
                         sSourceFile = sTargetFile + sTargetExt;
-                        // Rows that don't match are not written. A row still holding the empty
-                        // target set in AddFileToListView is skipped by btnReplace_Click.
                         myItem.SubItems[3].Text = sSourceFile;
                         myItem.SubItems[4].Text = "";		//清空前面可能操作的结果
+                    }
+                    else
+                    {
+                        // Rows that don't match get an empty target, which btnReplace_Click skips.
+                        myItem.SubItems[3].Text = "";
                     }
                 }
             }
@@ -712,8 +717,12 @@ namespace ModifyFileExt
             {
                 return;
             }
-            // Column 3 is first rebuilt from the selected tab's inputs. The loop below renames
-            // from whatever column 3 holds after that call.
+            // Column 3 is emptied, then rebuilt from the selected tab's inputs. A preview that stops
+            // on a message leaves it empty, so no target of an earlier preview is renamed.
+            for (Int32 i = 0; i < nCount; i++)
+            {
+                this.listViewFiles.Items[i].SubItems[3].Text = "";
+            }
             btnPreview_Click(sender, e);
             string sSource = "";
             string sTarget = "";
@@ -930,14 +939,14 @@ namespace ModifyFileExt
         protected void RenameNewFile(string sFileName)
         {
             string sNewName = sFileName + ".new";
-            if (!File.Exists(sNewName))
-            {
-                return;
-            }
-            bool bOrg = File.Exists(sFileName);
             string sPath = Application.StartupPath;					//软件的启动目录，也是所有下载需更新的文件的存放目录。
             string sOrg = sPath + "\\" + sFileName;					//软件目录下原有文件
             string sNewTmp = sPath + "\\" + sNewName;					//update.exe.new文件的绝对路径
+            if (!File.Exists(sNewTmp))
+            {
+                return;
+            }
+            bool bOrg = File.Exists(sOrg);
             if (bOrg)
             {
                 // The old file is deleted first because FileInfo.MoveTo in .NET 4.0 throws when

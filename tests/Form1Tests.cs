@@ -251,6 +251,7 @@ namespace ModifyFileExt.Tests
         {
             Form1 f = Start();
             Drop(f, NewFile("a.txt"), NewFile("b.png"));
+            Preview(f, "tabPageXuHao");
             Get<ComboBox>(f, "cmbBoxSource").Text = ".txt";
             Get<ComboBox>(f, "cmbBoxTarget").Text = "jpg";
             Preview(f, "tabPageKuoZhanMing");
@@ -309,7 +310,7 @@ namespace ModifyFileExt.Tests
             string current = Environment.CurrentDirectory;
             File.WriteAllText(Path.Combine(startup, "update.exe.new"), "#!/bin/sh\necho \"$@\" > '" + args + ".tmp'\nmv '" + args + ".tmp' '" + args + "'\n");
             System.Diagnostics.Process.Start("chmod", "+x '" + Path.Combine(startup, "update.exe.new") + "'").WaitForExit();
-            Environment.CurrentDirectory = startup;
+            Environment.CurrentDirectory = dir;
             try
             {
                 Start().Close();
@@ -330,21 +331,27 @@ namespace ModifyFileExt.Tests
         }
 
         [Test]
-        public void EmptyOrInvalidInputShowsMessageAndLeavesRows()
+        public void EmptyOrInvalidInputShowsMessageAndRenamesNothing()
         {
             Form1 f = Start();
             Drop(f, NewFile("a.txt"));
-            foreach (string tab in new[] { "tabPageShanChu", "tabPageTiHuan", "tabPageTianJia", "tabPageKuoZhanMing" })
+            string[][] inputs = {
+                new[] { "tabPageShanChu", "cmbBoxShanChu", "" },
+                new[] { "tabPageTiHuan", "cmbBoxDaiTiHuan", "" },
+                new[] { "tabPageTianJia", "cmbBoxTianJia", "" },
+                new[] { "tabPageKuoZhanMing", "cmbBoxTarget", "" },
+                new[] { "tabPageShanChu", "cmbBoxShanChu", "(" },
+                new[] { "tabPageTiHuan", "cmbBoxDaiTiHuan", "[" } };
+            foreach (string[] input in inputs)
             {
-                List<string> captions = CloseMessages(() => Preview(f, tab));
-                CollectionAssert.AreEqual(new[] { "提示" }, captions, tab);
-                CollectionAssert.AreEqual(new[] { "" }, Column(f, 3), tab);
+                Preview(f, "tabPageXuHao");
+                Get<ComboBox>(f, input[1]).Text = input[2];
+                Get<TabControl>(f, "tabControl1").SelectedTab = Get<TabPage>(f, input[0]);
+                List<string> captions = CloseMessages(() => Get<Button>(f, "btnReplace").PerformClick());
+                CollectionAssert.AreEqual(new[] { "提示" }, captions, input[0] + input[2]);
+                CollectionAssert.AreEqual(new[] { "" }, Column(f, 3), input[0] + input[2]);
+                CollectionAssert.AreEqual(new[] { "a.txt" }, Directory.GetFiles(dir).Select(Path.GetFileName), input[0] + input[2]);
             }
-            Get<ComboBox>(f, "cmbBoxShanChu").Text = "(";
-            Get<ComboBox>(f, "cmbBoxDaiTiHuan").Text = "[";
-            Preview(f, "tabPageShanChu");
-            Preview(f, "tabPageTiHuan");
-            CollectionAssert.AreEqual(new[] { "" }, Column(f, 3));
         }
     }
 }
