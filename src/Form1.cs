@@ -172,7 +172,6 @@ namespace ModifyFileExt
                 return;
             }
             string sTmp = "";
-            string sRep1 = "";
             string sFileName = "";
          
             sTmp = this.cmbBoxShanChu.Text;
@@ -197,7 +196,6 @@ namespace ModifyFileExt
             // literal text, so '.', '*', '(' and the like act as pattern syntax. A pattern that
             // fails to parse throws here; the catch says so and leaves every row as it was.
             string sTmp2 = "(" + sTmp + ")";
-            string sTarget = sRep1;
             try
             {
                 if (bMatchCase)
@@ -214,7 +212,7 @@ namespace ModifyFileExt
                     sSource = myItem.SubItems[2].Text;
                     // The replacement is empty, so every match is removed. For example, deleting
                     // "ab" from "abcab.txt" gives "c.txt".
-                    sFileName = r.Replace(sSource, sTarget);
+                    sFileName = r.Replace(sSource, "");
                     // If the whole name matched, the result would be empty. "temp" stands in, so
                     // column 3 never holds an empty target after this preview.
                     if ("" == sFileName)
@@ -270,7 +268,6 @@ namespace ModifyFileExt
             // As in ShanChu, the search text is a regular expression in one group. A pattern that
             // fails to parse throws; the catch says so and leaves the rows untouched.
             string sTmp2 = "(" + sTmp + ")";
-            string sTarget = sRep2;
             try
             {
                 if (bMatchCase)
@@ -288,7 +285,7 @@ namespace ModifyFileExt
                     // The replacement also follows Regex.Replace syntax, so "$1" brings back the
                     // matched text. For example, with "a" and "[$1]", "cat.txt" becomes
                     // "c[a]t.txt".
-                    sFileName = r.Replace(sSource, sTarget);
+                    sFileName = r.Replace(sSource, sRep2);
                     if ("" == sFileName)
                     {
                         sFileName = "temp";
@@ -324,8 +321,7 @@ namespace ModifyFileExt
                 return;
             }
             // The control allows 0 to 20, so the position is never negative.
-            Decimal decimalValue=numericUpDownTianJia.Value;
-            int nCount2=decimal.ToInt32(decimalValue);
+            int nCount2=decimal.ToInt32(numericUpDownTianJia.Value);
             if (!this.cmbBoxTianJia.Items.Contains(sTmp))
             {
                 this.cmbBoxTianJia.Items.Add(sTmp);
@@ -333,7 +329,6 @@ namespace ModifyFileExt
 
             string sSource = "";
             string sName = "";
-            string sExt = "";
             try
             {
                 for (Int32 i = 0; i < nCount; i++)
@@ -341,7 +336,6 @@ namespace ModifyFileExt
                     ListViewItem myItem = this.listViewFiles.Items[i];
                     sSource = myItem.SubItems[2].Text;
                     sName = System.IO.Path.GetFileNameWithoutExtension(sSource);
-                    sExt = System.IO.Path.GetExtension(sSource);
                     // The position counts characters from the start of the name and is held to the
                     // base name's length, so text never lands inside the extension. For "ab.txt"
                     // and "X": position 1 gives "aXb.txt", position 0 gives "Xab.txt", and
@@ -403,9 +397,8 @@ namespace ModifyFileExt
             {
                 bBu0 = false;
             }
-            Decimal decimalValue = numericUpDownWeiShu.Value;
             // The control keeps the digit count between 1 and 9.
-            int nWeiShu = decimal.ToInt32(decimalValue);		//号码位数。
+            int nWeiShu = decimal.ToInt32(numericUpDownWeiShu.Value);		//号码位数。
             string sTarget = "";
             string sSource = "";
             string sName = "";
@@ -679,8 +672,6 @@ namespace ModifyFileExt
             {
                 for (Int32 i = 0; i < nCount; i++)
                 {
-                    sTargetFile = "";
-                    sSourceFile = "";
                     ListViewItem myItem = this.listViewFiles.Items[i];
                     sSourceFile=myItem.SubItems[2].Text;
                     // Only the last extension is removed, so "a.tar.gz" with ".zip" becomes
@@ -692,8 +683,7 @@ namespace ModifyFileExt
                     // extension match only the empty source.
                     if ("" == sSourceExt || sExt == sSourceExt)
                     {
-                        sSourceFile = sTargetFile + sTargetExt;
-                        myItem.SubItems[3].Text = sSourceFile;
+                        myItem.SubItems[3].Text = sTargetFile + sTargetExt;
                         myItem.SubItems[4].Text = "";		//清空前面可能操作的结果
                     }
                     else
