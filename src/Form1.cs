@@ -171,20 +171,20 @@ namespace ModifyFileExt
             {
                 return;
             }
-            string sTmp = "";
+            string sText = "";
             string sFileName = "";
          
-            sTmp = this.cmbBoxShanChu.Text;
-            if (sTmp == "")
+            sText = this.cmbBoxShanChu.Text;
+            if (sText == "")
             {
                 MessageBox.Show("请选择待删除的字符串！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.cmbBoxShanChu.Focus();
                 return;
             }
-            if (!this.cmbBoxShanChu.Items.Contains(sTmp))
+            if (!this.cmbBoxShanChu.Items.Contains(sText))
             {
-                this.cmbBoxShanChu.Items.Add(sTmp);
-            }//if (!this.cmbBoxShanChu.Items.Contains(sTmp))结束
+                this.cmbBoxShanChu.Items.Add(sText);
+            }//if (!this.cmbBoxShanChu.Items.Contains(sText))结束
             bool bMatchCase = false;
             if (this.checkBoxDaXiaoXieShanChu.Checked)
             {
@@ -195,16 +195,16 @@ namespace ModifyFileExt
             // The user's text is wrapped in a group and used as a regular expression, not as
             // literal text, so '.', '*', '(' and the like act as pattern syntax. A pattern that
             // fails to parse throws here; the catch says so and leaves every row as it was.
-            string sTmp2 = "(" + sTmp + ")";
+            string sPattern = "(" + sText + ")";
             try
             {
                 if (bMatchCase)
                 {
-                    r = new Regex(sTmp2);	//匹配大小写
+                    r = new Regex(sPattern);	//匹配大小写
                 }
                 else
                 {
-                    r = new Regex(sTmp2,RegexOptions.IgnoreCase);       //不匹配大小写
+                    r = new Regex(sPattern,RegexOptions.IgnoreCase);       //不匹配大小写
                 }
                 for (Int32 i = 0; i < nCount; i++)
                 {
@@ -238,25 +238,25 @@ namespace ModifyFileExt
             {
                 return;
             }
-            string sTmp = "";
-            string sRep2 = "";
+            string sText = "";
+            string sReplacement = "";
             string sFileName = "";
 
-            sTmp = this.cmbBoxDaiTiHuan.Text;
-            sRep2 = this.cmbBoxTiHuanCheng.Text;
-            if (sTmp == "")
+            sText = this.cmbBoxDaiTiHuan.Text;
+            sReplacement = this.cmbBoxTiHuanCheng.Text;
+            if (sText == "")
             {
                 MessageBox.Show("请选择待替换的字符串！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.cmbBoxDaiTiHuan.Focus();
                 return;
             }
-            if (!this.cmbBoxDaiTiHuan.Items.Contains(sTmp))
+            if (!this.cmbBoxDaiTiHuan.Items.Contains(sText))
             {
-                this.cmbBoxDaiTiHuan.Items.Add(sTmp);
-            }//if (!this.cmbBoxDaiTiHuan.Items.Contains(sTmp))结束
-            if (!this.cmbBoxTiHuanCheng.Items.Contains(sRep2))
+                this.cmbBoxDaiTiHuan.Items.Add(sText);
+            }//if (!this.cmbBoxDaiTiHuan.Items.Contains(sText))结束
+            if (!this.cmbBoxTiHuanCheng.Items.Contains(sReplacement))
             {
-                this.cmbBoxTiHuanCheng.Items.Add(sRep2);
+                this.cmbBoxTiHuanCheng.Items.Add(sReplacement);
             }
             bool bMatchCase = false;
             if (this.checkBoxDaXiaoXie.Checked)
@@ -267,16 +267,16 @@ namespace ModifyFileExt
             string sSource = "";
             // As in ShanChu, the search text is a regular expression in one group. A pattern that
             // fails to parse throws; the catch says so and leaves the rows untouched.
-            string sTmp2 = "(" + sTmp + ")";
+            string sPattern = "(" + sText + ")";
             try
             {
                 if (bMatchCase)
                 {
-                    r = new Regex(sTmp2);	//匹配大小写
+                    r = new Regex(sPattern);	//匹配大小写
                 }
                 else
                 {
-                    r = new Regex(sTmp2, RegexOptions.IgnoreCase);       //不匹配大小写
+                    r = new Regex(sPattern, RegexOptions.IgnoreCase);       //不匹配大小写
                 }
                 for (Int32 i = 0; i < nCount; i++)
                 {
@@ -285,7 +285,7 @@ namespace ModifyFileExt
                     // The replacement also follows Regex.Replace syntax, so "$1" brings back the
                     // matched text. For example, with "a" and "[$1]", "cat.txt" becomes
                     // "c[a]t.txt".
-                    sFileName = r.Replace(sSource, sRep2);
+                    sFileName = r.Replace(sSource, sReplacement);
                     if ("" == sFileName)
                     {
                         sFileName = "temp";
@@ -310,22 +310,22 @@ namespace ModifyFileExt
                 return;
             }
 
-            string sTmp = "";
+            string sText = "";
             string sFileName = "";
 
-            sTmp = this.cmbBoxTianJia.Text;
-            if (sTmp == "")
+            sText = this.cmbBoxTianJia.Text;
+            if (sText == "")
             {
                 MessageBox.Show("请设置需要添加的文字或空格！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.cmbBoxTianJia.Focus();
                 return;
             }
             // The control allows 0 to 20, so the position is never negative.
-            int nCount2=decimal.ToInt32(numericUpDownTianJia.Value);
-            if (!this.cmbBoxTianJia.Items.Contains(sTmp))
+            int nPosition=decimal.ToInt32(numericUpDownTianJia.Value);
+            if (!this.cmbBoxTianJia.Items.Contains(sText))
             {
-                this.cmbBoxTianJia.Items.Add(sTmp);
-            }//if (!this.cmbBoxTianJia.Items.Contains(sTmp))结束
+                this.cmbBoxTianJia.Items.Add(sText);
+            }//if (!this.cmbBoxTianJia.Items.Contains(sText))结束
 
             string sSource = "";
             string sName = "";
@@ -340,12 +340,12 @@ namespace ModifyFileExt
                     // base name's length, so text never lands inside the extension. For "ab.txt"
                     // and "X": position 1 gives "aXb.txt", position 0 gives "Xab.txt", and
                     // position 5 gives "abX.txt".
-                    if (sName.Length < nCount2)
+                    if (sName.Length < nPosition)
                     {
-                        sFileName = sSource.Insert(sName.Length, sTmp);
+                        sFileName = sSource.Insert(sName.Length, sText);
                     }else
                     {
-                        sFileName =sSource.Insert(nCount2, sTmp);
+                        sFileName =sSource.Insert(nPosition, sText);
                     }
                     if ("" == sFileName)
                     {
@@ -665,7 +665,7 @@ namespace ModifyFileExt
             {
                 sTargetExt = "." + sTargetExt;
             }
-            string sTargetFile = "";
+            string sName = "";
             string sExt = "";
             string sSourceFile = "";
             try
@@ -676,14 +676,14 @@ namespace ModifyFileExt
                     sSourceFile=myItem.SubItems[2].Text;
                     // Only the last extension is removed, so "a.tar.gz" with ".zip" becomes
                     // "a.tar.zip".
-                    sTargetFile = System.IO.Path.GetFileNameWithoutExtension(sSourceFile);
+                    sName = System.IO.Path.GetFileNameWithoutExtension(sSourceFile);
                     sExt = System.IO.Path.GetExtension(sSourceFile);
                     // An empty source extension matches every file. Otherwise the comparison is
                     // exact and case-sensitive, so ".JPG" does not match ".jpg". Files without an
                     // extension match only the empty source.
                     if ("" == sSourceExt || sExt == sSourceExt)
                     {
-                        myItem.SubItems[3].Text = sTargetFile + sTargetExt;
+                        myItem.SubItems[3].Text = sName + sTargetExt;
                         myItem.SubItems[4].Text = "";		//清空前面可能操作的结果
                     }
                     else
@@ -942,8 +942,8 @@ namespace ModifyFileExt
                 // The old file is deleted first because FileInfo.MoveTo in .NET 4.0 throws when
                 // the destination exists.
                 File.Delete(sOrg);											//原有exe文件删除
-                FileInfo myFileInfo2 = new FileInfo(sNewTmp);
-                myFileInfo2.MoveTo(sOrg);									//改名已有文件。
+                FileInfo myFileInfo = new FileInfo(sNewTmp);
+                myFileInfo.MoveTo(sOrg);									//改名已有文件。
             }
             else
             {
