@@ -62,7 +62,7 @@ namespace ModifyFileExt
         private System.Windows.Forms.RadioButton radioButtonWei;
         private System.Windows.Forms.RadioButton radioButtonTou;
         private System.Windows.Forms.CheckBox checkBoxBu0;
-        private System.Windows.Forms.CheckBox checkBoxDaXiaoXie;
+        private System.Windows.Forms.CheckBox checkBoxDaXiaoXieTiHuan;
         private System.Windows.Forms.CheckBox checkBoxDaXiaoXieShanChu;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.NumericUpDown numericUpDownWeiShu;
@@ -259,7 +259,7 @@ namespace ModifyFileExt
                 this.cmbBoxTiHuanCheng.Items.Add(sReplacement);
             }
             bool bMatchCase = false;
-            if (this.checkBoxDaXiaoXie.Checked)
+            if (this.checkBoxDaXiaoXieTiHuan.Checked)
             {
                 bMatchCase = true;
             }
@@ -1025,7 +1025,7 @@ namespace ModifyFileExt
             this.label6 = new System.Windows.Forms.Label();
             this.cmbBoxShanChu = new System.Windows.Forms.ComboBox();
             this.tabPageTiHuan = new System.Windows.Forms.TabPage();
-            this.checkBoxDaXiaoXie = new System.Windows.Forms.CheckBox();
+            this.checkBoxDaXiaoXieTiHuan = new System.Windows.Forms.CheckBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cmbBoxTiHuanCheng = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -1398,7 +1398,7 @@ namespace ModifyFileExt
             // 
             // tabPageTiHuan
             // 
-            this.tabPageTiHuan.Controls.Add(this.checkBoxDaXiaoXie);
+            this.tabPageTiHuan.Controls.Add(this.checkBoxDaXiaoXieTiHuan);
             this.tabPageTiHuan.Controls.Add(this.label7);
             this.tabPageTiHuan.Controls.Add(this.cmbBoxTiHuanCheng);
             this.tabPageTiHuan.Controls.Add(this.label2);
@@ -1411,15 +1411,15 @@ namespace ModifyFileExt
             this.tabPageTiHuan.Text = "替换";
             this.tabPageTiHuan.UseVisualStyleBackColor = true;
             // 
-            // checkBoxDaXiaoXie
+            // checkBoxDaXiaoXieTiHuan
             // 
-            this.checkBoxDaXiaoXie.AutoSize = true;
-            this.checkBoxDaXiaoXie.Location = new System.Drawing.Point(492, 38);
-            this.checkBoxDaXiaoXie.Name = "checkBoxDaXiaoXie";
-            this.checkBoxDaXiaoXie.Size = new System.Drawing.Size(138, 16);
-            this.checkBoxDaXiaoXie.TabIndex = 40;
-            this.checkBoxDaXiaoXie.Text = "&M匹配英文字母大小写";
-            this.checkBoxDaXiaoXie.UseVisualStyleBackColor = true;
+            this.checkBoxDaXiaoXieTiHuan.AutoSize = true;
+            this.checkBoxDaXiaoXieTiHuan.Location = new System.Drawing.Point(492, 38);
+            this.checkBoxDaXiaoXieTiHuan.Name = "checkBoxDaXiaoXieTiHuan";
+            this.checkBoxDaXiaoXieTiHuan.Size = new System.Drawing.Size(138, 16);
+            this.checkBoxDaXiaoXieTiHuan.TabIndex = 40;
+            this.checkBoxDaXiaoXieTiHuan.Text = "&M匹配英文字母大小写";
+            this.checkBoxDaXiaoXieTiHuan.UseVisualStyleBackColor = true;
             // 
             // label7
             // 
